@@ -398,6 +398,8 @@ public partial class MainForm : Form
 	public MainForm()
 	{
 		InitializeComponent();
+		// The default player saved by the options dialog comes back at each start.
+		prePlayer = Registry.GetValue("HKEY_CURRENT_USER\\Software\\CodecToy", "defaultPlayer", null) as string;
 
 		// chkRegexist is shared. chkAC3tab, chkPlayertab and chkVSfiltertab overwrite it, so it
 		// holds this DivX result only until MainFormLoad runs.
