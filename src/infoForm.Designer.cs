@@ -13,6 +13,7 @@ namespace MediaToy
 			// txtInfo
 			// 
 			this.txtInfo.BackColor = System.Drawing.Color.White;
+			this.txtInfo.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, 9F);
 			this.txtInfo.Location = new System.Drawing.Point(12, 12);
 			this.txtInfo.Multiline = true;
 			this.txtInfo.Name = "txtInfo";
