@@ -17,7 +17,7 @@ using Xunit;
 /// </summary>
 public sealed class Hosts : IDisposable
 {
-	public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+	static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
 	static readonly string[] UserKeys = { "Software\\CodecToy", "Software\\DivXNetworks", "Software\\GNU", "Software\\AC3Filter", "Software\\Gabest", "Software\\KMPlayer", "Software\\GRETECH" };
 	readonly SynchronizationContext context = SynchronizationContext.Current;
 
@@ -111,12 +111,12 @@ public static class Ui
 {
 	public static T Get<T>(this object owner, string name)
 	{
-		Type type = owner.GetType();
-		while (type.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance) == null)
+		FieldInfo field = null;
+		for (Type type = owner.GetType(); field == null; type = type.BaseType)
 		{
-			type = type.BaseType;
+			field = type.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 		}
-		return (T)type.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		return (T)field.GetValue(owner);
 	}
 
 	public static void Press(this object owner, string name)
