@@ -423,7 +423,7 @@ namespace MediaToy
 			// 
 			this.lblGainValue.Location = new System.Drawing.Point(6, 129);
 			this.lblGainValue.Name = "lblGainValue";
-			this.lblGainValue.Size = new System.Drawing.Size(34, 18);
+			this.lblGainValue.Size = new System.Drawing.Size(60, 18);
 			this.lblGainValue.TabIndex = 7;
 			this.lblGainValue.Text = ":";
 			// 
