@@ -5,13 +5,15 @@ using Xunit;
 
 public class StartTests
 {
+	static readonly string[] Groups = { "grpDivx", "grpXvid", "grpVGeneral", "grpAc3", "grpAc3sub", "grpVsfilter", "grpSync", "grpPVideo", "grpPAudio" };
+
 	[Fact]
 	public void WithoutHostsEveryGroupIsDisabledAndEachTabSaysWhy()
 	{
 		using (new Hosts(false))
 		{
 			MainForm form = Ui.Start();
-			foreach (string group in new[] { "grpDivx", "grpXvid", "grpVGeneral", "grpAc3", "grpAc3sub", "grpVsfilter", "grpSync", "grpPVideo", "grpPAudio" })
+			foreach (string group in Groups)
 			{
 				Assert.False(form.Get<GroupBox>(group).Enabled, group);
 			}
@@ -40,7 +42,7 @@ public class StartTests
 			Hosts.Store("pl_Video", 2);
 			Hosts.Store("pl_cryCenter", "True");
 			MainForm form = Ui.Start();
-			foreach (string group in new[] { "grpDivx", "grpXvid", "grpVGeneral", "grpAc3", "grpAc3sub", "grpVsfilter", "grpSync", "grpPVideo", "grpPAudio" })
+			foreach (string group in Groups)
 			{
 				Assert.True(form.Get<GroupBox>(group).Enabled, group);
 			}
