@@ -907,19 +907,19 @@ public partial class MainForm : Form
 	void ComboBox4SelectedIndexChanged(object sender, EventArgs e)
 	{
 		// The output choice is applied by importing .reg files, not by SetValue. /s makes regedit
-		// import without prompting. The file names are relative, so they are looked up from the
-		// current working directory. Both imports start at once and neither is waited for.
+		// import without prompting. The files are taken from the program's folder, whatever the
+		// working directory. Both imports start at once and neither is waited for.
 		Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).SetValue("ac3_output", comboBox4.SelectedIndex);
 		// Index 0 is DirectSound output. Any other index, in practice 1, is WaveOut.
 		if (comboBox4.SelectedIndex == 0)
 		{
-			System.Diagnostics.Process.Start("regedit.exe","/s dsound1.reg");
-			System.Diagnostics.Process.Start("regedit.exe", "/s dsound2.reg");
+			System.Diagnostics.Process.Start("regedit.exe", "/s \"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dsound1.reg") + "\"");
+			System.Diagnostics.Process.Start("regedit.exe", "/s \"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dsound2.reg") + "\"");
 		}
 		else
 		{
-			System.Diagnostics.Process.Start("regedit.exe", "/s waveout1.reg");
-			System.Diagnostics.Process.Start("regedit.exe", "/s waveout2.reg");
+			System.Diagnostics.Process.Start("regedit.exe", "/s \"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "waveout1.reg") + "\"");
+			System.Diagnostics.Process.Start("regedit.exe", "/s \"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "waveout2.reg") + "\"");
 		}
 	}
 	void TrckBar_AGainScroll(object sender, EventArgs e)

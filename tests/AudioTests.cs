@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using MediaToy;
 using Xunit;
@@ -88,6 +90,13 @@ public class AudioTests
 			Hosts.WaitForOutput("WaveOut");
 			form.Get<ComboBox>("comboBox4").SelectedIndex = 0;
 			Hosts.WaitForOutput("DirectSound");
+
+			// Started from another folder, which holds regedit as the system's folder does: the
+			// files still come from the program's folder.
+			Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "mediatoy-elsewhere")).FullName;
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "regedit.exe"), "regedit.exe", true);
+			form.Get<ComboBox>("comboBox4").SelectedIndex = 1;
+			Hosts.WaitForOutput("WaveOut");
 		}
 	}
 }

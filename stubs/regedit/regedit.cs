@@ -11,7 +11,8 @@ public static class Regedit
 	{
 		foreach (string arg in args)
 		{
-			if (!arg.StartsWith("/"))
+			// The one switch: a file's full path here starts with "/" too.
+			if (arg != "/s")
 			{
 				Import(arg);
 			}
