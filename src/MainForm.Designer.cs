@@ -40,7 +40,7 @@ namespace MediaToy
 			this.cbxMPEG4Conn = new System.Windows.Forms.ComboBox();
 			this.grpXvid = new System.Windows.Forms.GroupBox();
 			this.lblxvidoutput = new System.Windows.Forms.Label();
-			this.comboBox1 = new System.Windows.Forms.ComboBox();
+			this.cbxXvidOutput = new System.Windows.Forms.ComboBox();
 			this.xvid_compRender = new System.Windows.Forms.CheckBox();
 			this.grpDivx = new System.Windows.Forms.GroupBox();
 			this.divx_overLay = new System.Windows.Forms.CheckBox();
@@ -51,7 +51,7 @@ namespace MediaToy
 			this.tabPage2 = new System.Windows.Forms.TabPage();
 			this.richStatusAudio = new System.Windows.Forms.RichTextBox();
 			this.grpAc3sub = new System.Windows.Forms.GroupBox();
-			this.comboBox4 = new System.Windows.Forms.ComboBox();
+			this.cbxAc3Output = new System.Windows.Forms.ComboBox();
 			this.grpAc3 = new System.Windows.Forms.GroupBox();
 			this.lblGainValue = new System.Windows.Forms.Label();
 			this.ac3_spdif = new System.Windows.Forms.CheckBox();
@@ -248,7 +248,7 @@ namespace MediaToy
 			// grpXvid
 			// 
 			this.grpXvid.Controls.Add(this.lblxvidoutput);
-			this.grpXvid.Controls.Add(this.comboBox1);
+			this.grpXvid.Controls.Add(this.cbxXvidOutput);
 			this.grpXvid.Controls.Add(this.xvid_compRender);
 			this.grpXvid.Location = new System.Drawing.Point(154, 6);
 			this.grpXvid.Name = "grpXvid";
@@ -265,21 +265,21 @@ namespace MediaToy
 			this.lblxvidoutput.TabIndex = 2;
 			this.lblxvidoutput.Text = "출력설정:";
 			// 
-			// comboBox1
+			// cbxXvidOutput
 			// 
-			this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBox1.FormattingEnabled = true;
-			this.comboBox1.Items.AddRange(new object[] {
+			this.cbxXvidOutput.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbxXvidOutput.FormattingEnabled = true;
+			this.cbxXvidOutput.Items.AddRange(new object[] {
             "기본출력",
             "YV12",
             "YUY2",
             "RGB24",
             "RGB32"});
-			this.comboBox1.Location = new System.Drawing.Point(70, 50);
-			this.comboBox1.Name = "comboBox1";
-			this.comboBox1.Size = new System.Drawing.Size(84, 20);
-			this.comboBox1.TabIndex = 1;
-			this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.ComboBox1SelectedIndexChanged);
+			this.cbxXvidOutput.Location = new System.Drawing.Point(70, 50);
+			this.cbxXvidOutput.Name = "cbxXvidOutput";
+			this.cbxXvidOutput.Size = new System.Drawing.Size(84, 20);
+			this.cbxXvidOutput.TabIndex = 1;
+			this.cbxXvidOutput.SelectedIndexChanged += new System.EventHandler(this.CbxXvidOutputSelectedIndexChanged);
 			// 
 			// xvid_compRender
 			// 
@@ -381,7 +381,7 @@ namespace MediaToy
 			// 
 			// grpAc3sub
 			// 
-			this.grpAc3sub.Controls.Add(this.comboBox4);
+			this.grpAc3sub.Controls.Add(this.cbxAc3Output);
 			this.grpAc3sub.Location = new System.Drawing.Point(6, 172);
 			this.grpAc3sub.Name = "grpAc3sub";
 			this.grpAc3sub.Size = new System.Drawing.Size(158, 51);
@@ -389,18 +389,18 @@ namespace MediaToy
 			this.grpAc3sub.TabStop = false;
 			this.grpAc3sub.Text = "출력";
 			// 
-			// comboBox4
+			// cbxAc3Output
 			// 
-			this.comboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBox4.FormattingEnabled = true;
-			this.comboBox4.Items.AddRange(new object[] {
+			this.cbxAc3Output.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cbxAc3Output.FormattingEnabled = true;
+			this.cbxAc3Output.Items.AddRange(new object[] {
             "다이렉트 사운드 출력",
             "웨이브 아웃 출력"});
-			this.comboBox4.Location = new System.Drawing.Point(6, 20);
-			this.comboBox4.Name = "comboBox4";
-			this.comboBox4.Size = new System.Drawing.Size(145, 20);
-			this.comboBox4.TabIndex = 0;
-			this.comboBox4.SelectedIndexChanged += new System.EventHandler(this.ComboBox4SelectedIndexChanged);
+			this.cbxAc3Output.Location = new System.Drawing.Point(6, 20);
+			this.cbxAc3Output.Name = "cbxAc3Output";
+			this.cbxAc3Output.Size = new System.Drawing.Size(145, 20);
+			this.cbxAc3Output.TabIndex = 0;
+			this.cbxAc3Output.SelectedIndexChanged += new System.EventHandler(this.CbxAc3OutputSelectedIndexChanged);
 			// 
 			// grpAc3
 			// 
@@ -1020,8 +1020,8 @@ namespace MediaToy
 		private System.Windows.Forms.ComboBox cbxplVideo;
 		private System.Windows.Forms.CheckBox pl_sub;
 		private System.Windows.Forms.CheckBox pl_sharpen;
-		private System.Windows.Forms.ComboBox comboBox4;
-		private System.Windows.Forms.ComboBox comboBox1;
+		private System.Windows.Forms.ComboBox cbxAc3Output;
+		private System.Windows.Forms.ComboBox cbxXvidOutput;
 		private System.Windows.Forms.TabPage tabPage4;
 		private System.Windows.Forms.TabPage tabPage3;
 		private System.Windows.Forms.ToolStripMenuItem 프로그램정보ToolStripMenuItem;

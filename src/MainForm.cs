@@ -123,7 +123,7 @@ public partial class MainForm : Form
 	{
 		// ForceColorspace에 해당하는 값 로드
 		int loadXvidOutput = (int)Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).GetValue("xvid_forcecolor");
-		comboBox1.SelectedIndex = loadXvidOutput;
+		cbxXvidOutput.SelectedIndex = loadXvidOutput;
 
 		// Videoinfo_Compat에 해당하는 값 로드
 		bool chkxvid_compRender;
@@ -153,9 +153,9 @@ public partial class MainForm : Form
 
 		// RendererOut에 해당하는 값 로드
 		int loadAc3Out = (int)Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).GetValue("ac3_output");
-		// Setting this index raises ComboBox4SelectedIndexChanged, which starts two regedit
+		// Setting this index raises CbxAc3OutputSelectedIndexChanged, which starts two regedit
 		// imports. So each start with AC3Filter present runs them.
-		comboBox4.SelectedIndex = loadAc3Out;
+		cbxAc3Output.SelectedIndex = loadAc3Out;
 
 		// ac3_DRC에 해당하는 값 로드   
 		bool chkac3_DRC;
@@ -904,14 +904,14 @@ public partial class MainForm : Form
 		{
 		}
 	}
-	void ComboBox4SelectedIndexChanged(object sender, EventArgs e)
+	void CbxAc3OutputSelectedIndexChanged(object sender, EventArgs e)
 	{
 		// The output choice is applied by importing .reg files, not by SetValue. /s makes regedit
 		// import without prompting. The files are taken from the program's folder, whatever the
 		// working directory. Both imports start at once and neither is waited for.
-		Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).SetValue("ac3_output", comboBox4.SelectedIndex);
+		Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).SetValue("ac3_output", cbxAc3Output.SelectedIndex);
 		// Index 0 is DirectSound output. Any other index, in practice 1, is WaveOut.
-		if (comboBox4.SelectedIndex == 0)
+		if (cbxAc3Output.SelectedIndex == 0)
 		{
 			System.Diagnostics.Process.Start("regedit.exe", "/s \"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dsound1.reg") + "\"");
 			System.Diagnostics.Process.Start("regedit.exe", "/s \"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dsound2.reg") + "\"");
@@ -1337,24 +1337,24 @@ public partial class MainForm : Form
 	#endregion
 
 	#region --- 비디오탭 ---
-	void ComboBox1SelectedIndexChanged(object sender, EventArgs e)
+	void CbxXvidOutputSelectedIndexChanged(object sender, EventArgs e)
 	{
-		Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).SetValue("xvid_forcecolor", comboBox1.SelectedIndex);
+		Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).SetValue("xvid_forcecolor", cbxXvidOutput.SelectedIndex);
 		// ForceColorspace equals the index for 1–4 (YV12, YUY2, RGB24, RGB32). Index 0 (default
 		// output) and -1 write 0.
-		if (comboBox1.SelectedIndex == 1)
+		if (cbxXvidOutput.SelectedIndex == 1)
 		{
 			Registry.CurrentUser.OpenSubKey("Software\\GNU\\XviD", true).SetValue("ForceColorspace", 1);
 		}
-		else if (comboBox1.SelectedIndex == 2)
+		else if (cbxXvidOutput.SelectedIndex == 2)
 		{
 			Registry.CurrentUser.OpenSubKey("Software\\GNU\\XviD", true).SetValue("ForceColorspace", 2);
 		}
-		else if (comboBox1.SelectedIndex == 3)
+		else if (cbxXvidOutput.SelectedIndex == 3)
 		{
 			Registry.CurrentUser.OpenSubKey("Software\\GNU\\XviD", true).SetValue("ForceColorspace", 3);
 		}
-		else if (comboBox1.SelectedIndex == 4)
+		else if (cbxXvidOutput.SelectedIndex == 4)
 		{
 			Registry.CurrentUser.OpenSubKey("Software\\GNU\\XviD", true).SetValue("ForceColorspace", 4);
 		}

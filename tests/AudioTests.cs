@@ -85,17 +85,17 @@ public class AudioTests
 		{
 			MainForm form = Ui.Start();
 			Hosts.WaitForOutput("DirectSound");
-			form.Get<ComboBox>("comboBox4").SelectedIndex = 1;
+			form.Get<ComboBox>("cbxAc3Output").SelectedIndex = 1;
 			Assert.Equal(1, Hosts.User(Own, "ac3_output"));
 			Hosts.WaitForOutput("WaveOut");
-			form.Get<ComboBox>("comboBox4").SelectedIndex = 0;
+			form.Get<ComboBox>("cbxAc3Output").SelectedIndex = 0;
 			Hosts.WaitForOutput("DirectSound");
 
 			// Started from another folder, which holds regedit as the system's folder does: the
 			// files still come from the program's folder.
 			Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "mediatoy-elsewhere")).FullName;
 			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "regedit.exe"), "regedit.exe", true);
-			form.Get<ComboBox>("comboBox4").SelectedIndex = 1;
+			form.Get<ComboBox>("cbxAc3Output").SelectedIndex = 1;
 			Hosts.WaitForOutput("WaveOut");
 		}
 	}

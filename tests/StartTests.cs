@@ -52,11 +52,11 @@ public class StartTests
 			Assert.Equal(": -3", form.Get<Label>("lblBrightValue").Text);
 			Assert.True(form.Get<CheckBox>("divx_overLay").Checked);
 			Assert.False(form.Get<CheckBox>("divx_YUV").Checked);
-			Assert.Equal(4, form.Get<ComboBox>("comboBox1").SelectedIndex);
+			Assert.Equal(4, form.Get<ComboBox>("cbxXvidOutput").SelectedIndex);
 			Assert.Equal(5, form.Get<TrackBar>("trckBar_AGain").Value);
 			Assert.Equal(": 10dB", form.Get<Label>("lblGainValue").Text);
 			Assert.Equal(3, form.Get<ComboBox>("cbxSpeaker").SelectedIndex);
-			Assert.Equal(0, form.Get<ComboBox>("comboBox4").SelectedIndex);
+			Assert.Equal(0, form.Get<ComboBox>("cbxAc3Output").SelectedIndex);
 			Assert.True(form.Get<CheckBox>("ac3_spdif").Checked);
 			Assert.Equal(6, form.Get<ComboBox>("cbxsetScreen").SelectedIndex);
 			Assert.Equal(-20m, form.Get<NumericUpDown>("nbricSync").Value);
@@ -73,7 +73,7 @@ public class StartTests
 		{
 			MainForm first = Ui.Start();
 			first.Get<CheckBox>("divx_deInter").Checked = true;
-			first.Get<ComboBox>("comboBox1").SelectedIndex = 2;
+			first.Get<ComboBox>("cbxXvidOutput").SelectedIndex = 2;
 			first.Get<TrackBar>("trckBar_Bright").ScrollTo(2);
 			first.Get<TrackBar>("trckBar_AGain").ScrollTo(7);
 			first.Get<CheckBox>("ac3_autoMatrix").Checked = true;
@@ -85,7 +85,7 @@ public class StartTests
 
 			MainForm second = Ui.Start();
 			Assert.True(second.Get<CheckBox>("divx_deInter").Checked);
-			Assert.Equal(2, second.Get<ComboBox>("comboBox1").SelectedIndex);
+			Assert.Equal(2, second.Get<ComboBox>("cbxXvidOutput").SelectedIndex);
 			Assert.Equal(": 2", second.Get<Label>("lblBrightValue").Text);
 			Assert.Equal(": 14dB", second.Get<Label>("lblGainValue").Text);
 			Assert.True(second.Get<CheckBox>("ac3_autoMatrix").Checked);

@@ -43,7 +43,7 @@ public class VideoTests
 			form.Get<CheckBox>("xvid_compRender").Checked = false;
 			Assert.Equal(0, Hosts.User(XviD, "Videoinfo_Compat"));
 			Assert.Equal("False", Hosts.User(Own, "xvid_compRender"));
-			form.Get<ComboBox>("comboBox1").SelectedIndex = 3;
+			form.Get<ComboBox>("cbxXvidOutput").SelectedIndex = 3;
 			Assert.Equal(3, Hosts.User(XviD, "ForceColorspace"));
 			Assert.Equal(3, Hosts.User(Own, "xvid_forcecolor"));
 		}
@@ -59,8 +59,8 @@ public class VideoTests
 		using (new Hosts())
 		{
 			MainForm form = Ui.Start();
-			form.Get<ComboBox>("comboBox1").SelectedIndex = 3;
-			form.Get<ComboBox>("comboBox1").SelectedIndex = index;
+			form.Get<ComboBox>("cbxXvidOutput").SelectedIndex = 3;
+			form.Get<ComboBox>("cbxXvidOutput").SelectedIndex = index;
 			Assert.Equal(colourspace, Hosts.User(XviD, "ForceColorspace"));
 		}
 	}
