@@ -141,10 +141,10 @@ public partial class MainForm : Form
 	public void loadAc3reg()
 	{
 		// Mastergain에 해당하는 값 로드
-		int loadgainBright = (int)Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).GetValue("ac3_gain");
+		int loadAc3Gain = (int)Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).GetValue("ac3_gain");
 		// The track bar keeps its default range of 0–10. No Scroll is raised, so the master gain
 		// is not rewritten here.
-		trckBar_AGain.Value = loadgainBright;
+		trckBar_AGain.Value = loadAc3Gain;
 
 		// SpeakerMask에 해당하는 값 로드
 		int loadAc3Speaker = (int)Registry.CurrentUser.OpenSubKey("Software\\CodecToy", true).GetValue("ac3_speaker");
